@@ -57,6 +57,24 @@ namespace garvaVex {
             // The cast throws if the container lacks IConnectionPointContainer.
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
+        public void Finalize() {
+            // Unadvises every sink still held, by its cookie, then releases the connection point.
+            // Nothing escapes: a failure here must not reach Dispose or the finalizer thread.
+            try {
+                lock (this) {
+                    if (m_ConnectionPoint != null) {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < cnt; i++) {
+                            _DcyroRexEvents_SinkHelper srchelper = (_DcyroRexEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            m_ConnectionPoint.Unadvise(srchelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception) {
+            }
+        }
         public void Dispose() {
             Finalize();
             System.GC.SuppressFinalize(this);

@@ -169,5 +169,19 @@ namespace garvaVex
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string VcCom_Server_Process([MarshalAs(UnmanagedType.BStr)] [In] string PARAS);
+
+		/// <summary>
+		/// Reads the indexed property Ingenico_Property by msg_id; the DispId is the one on _DcyroRex.
+		/// </summary>
+		[DispId(8900200)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_Ingenico_Property(int msg_id);
+
+		/// <summary>
+		/// Subscribing goes through _DcyroRexEvents_Event, which the runtime hands to the event provider.
+		/// </summary>
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DcyroRexEvents_RBA_CallbackEventEventHandler RBA_CallbackEvent;
 	}
 }

@@ -176,6 +176,25 @@ namespace garvaVex
         [System.Runtime.InteropServices.DispIdAttribute(8920001)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string VcCom_Server_Process([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string PARAS);
+        
+        /// <summary>
+        /// The control's indexed string property Ingenico_Property, read by msg_id as a method.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(8900200)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string get_Ingenico_Property(int msg_id);
+    }
+    
+    /// <summary>
+    /// Coclass interface of the control: declared with the GUID of _DcyroRex and no members of its
+    /// own, so that code can name the control as a type while the runtime creates cyroRexClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0563F43E-CDAC-40B6-A6D9-5EEF256DD316")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(cyroRexClass))]
+    public interface cyroRex : _DcyroRex, _DcyroRexEvents_Event
+    {
     }
     
     /// <summary>
@@ -192,6 +211,18 @@ namespace garvaVex
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         void RBA_CallbackEvent([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string callBackData);
+    }
+    
+    /// <summary>
+    /// Managed view of the event dispinterface. A subscription on a cyroRex object is handed by
+    /// the runtime to _DcyroRexEvents_EventProvider, which advises a sink on the connection point.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DcyroRexEvents), typeof(_DcyroRexEvents_EventProvider))]
+    public interface _DcyroRexEvents_Event
+    {
+        
+        event _DcyroRexEvents_RBA_CallbackEventEventHandler RBA_CallbackEvent;
     }
     
     /// <summary>
