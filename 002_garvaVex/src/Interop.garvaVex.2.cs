@@ -59,7 +59,7 @@ namespace garvaVex {
         }
         public void Finalize() {
             // Unadvises every sink still held, by its cookie, then releases the connection point.
-            // Nothing escapes: a failure here must not reach Dispose or the finalizer thread.
+            // As the provider's finalizer it lets no exception out, so Dispose never throws.
             try {
                 lock (this) {
                     if (m_ConnectionPoint != null) {

@@ -179,6 +179,8 @@ namespace garvaVex
         
         /// <summary>
         /// The control's indexed string property Ingenico_Property, read by msg_id as a method.
+        /// 8900200 is a DispId no other member uses; it has not been checked against the control's
+        /// type library.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(8900200)]
