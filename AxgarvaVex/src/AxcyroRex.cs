@@ -57,19 +57,19 @@ namespace AxgarvaVex
         /// The int results of the wrappers are passed through from the control without being
         /// checked; callers must read them.
         /// </summary>
-        public virtual int Ingenico_Initialize(int param1, string param2) {
+        public virtual int Ingenico_Initialize(int mode, string para) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_Initialize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_Initialize(param1, param2);
+            int returnValue = this.ocx.Ingenico_Initialize(mode, para);
             return returnValue;
         }
         
-        public virtual int Ingenico_CONNECT(int param1, string connectTo) {
+        public virtual int Ingenico_CONNECT(int timeOut, string connectTo) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_CONNECT", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_CONNECT(param1, connectTo);
+            int returnValue = this.ocx.Ingenico_CONNECT(timeOut, connectTo);
             return returnValue;
         }
         
@@ -186,11 +186,11 @@ namespace AxgarvaVex
             return returnValue;
         }
         
-        public virtual int Ingenico_ENABLEAD(string eN) {
+        public virtual int Ingenico_ENABLEAD(string enable) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_ENABLEAD", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_ENABLEAD(eN);
+            int returnValue = this.ocx.Ingenico_ENABLEAD(enable);
             return returnValue;
         }
         
@@ -264,35 +264,35 @@ namespace AxgarvaVex
         /// <summary>
         /// These Process methods return the control's string directly, which may be null.
         /// </summary>
-        public virtual string Ingenico_ProcessOnDemandOCX(string pARAS) {
+        public virtual string Ingenico_ProcessOnDemandOCX(string paras) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_ProcessOnDemandOCX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Ingenico_ProcessOnDemandOCX(pARAS);
+            string returnValue = this.ocx.Ingenico_ProcessOnDemandOCX(paras);
             return returnValue;
         }
         
-        public virtual string Ingenico_ProcessCardReadOCX(string pARAS) {
+        public virtual string Ingenico_ProcessCardReadOCX(string paras) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_ProcessCardReadOCX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Ingenico_ProcessCardReadOCX(pARAS);
+            string returnValue = this.ocx.Ingenico_ProcessCardReadOCX(paras);
             return returnValue;
         }
         
-        public virtual string Ingenico_ProcessPinEntryOCX(string pARAS) {
+        public virtual string Ingenico_ProcessPinEntryOCX(string paras) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_ProcessPinEntryOCX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Ingenico_ProcessPinEntryOCX(pARAS);
+            string returnValue = this.ocx.Ingenico_ProcessPinEntryOCX(paras);
             return returnValue;
         }
         
-        public virtual string Ingenico_ProcessPwCustomOCX(string pARAS) {
+        public virtual string Ingenico_ProcessPwCustomOCX(string paras) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_ProcessPwCustomOCX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Ingenico_ProcessPwCustomOCX(pARAS);
+            string returnValue = this.ocx.Ingenico_ProcessPwCustomOCX(paras);
             return returnValue;
         }
         
@@ -304,11 +304,11 @@ namespace AxgarvaVex
             return returnValue;
         }
         
-        public virtual string VcCom_Server_Process(string pARAS) {
+        public virtual string VcCom_Server_Process(string paras) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("VcCom_Server_Process", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VcCom_Server_Process(pARAS);
+            string returnValue = this.ocx.VcCom_Server_Process(paras);
             return returnValue;
         }
         

@@ -18,14 +18,14 @@ namespace garvaVex {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    _DcyroRexEvents_SinkHelper srchelper = new _DcyroRexEvents_SinkHelper();
+                    _DcyroRexEvents_SinkHelper sinkHelper = new _DcyroRexEvents_SinkHelper();
                     int cookie = 0;
                     // Each handler gets its own sink and Advise cookie. The cookie is kept for
                     // Unadvise.
-                    m_ConnectionPoint.Advise(srchelper, out cookie);
-                    srchelper.m_dwCookie = cookie;
-                    srchelper.m_RBA_CallbackEventDelegate = value;
-                    m_aEventSinkHelpers.Add(srchelper);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_RBA_CallbackEventDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove {
@@ -34,12 +34,12 @@ namespace garvaVex {
                     if (m_aEventSinkHelpers == null) return;
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < cnt; i++) {
-                        _DcyroRexEvents_SinkHelper srchelper = (_DcyroRexEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        _DcyroRexEvents_SinkHelper sinkHelper = (_DcyroRexEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Only the first sink whose delegate Equals the value is removed, so a
                         // handler added twice needs two removes.
-                        if ((srchelper.m_RBA_CallbackEventDelegate != null) && (srchelper.m_RBA_CallbackEventDelegate.Equals(value))) {
+                        if ((sinkHelper.m_RBA_CallbackEventDelegate != null) && (sinkHelper.m_RBA_CallbackEventDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(srchelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // cnt was taken before RemoveAt, so 1 means the list is now empty.
                             // Both fields are nulled so the next add runs Init again.
                             if (cnt == 1) {
@@ -65,8 +65,8 @@ namespace garvaVex {
                     if (m_ConnectionPoint != null) {
                         int cnt = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < cnt; i++) {
-                            _DcyroRexEvents_SinkHelper srchelper = (_DcyroRexEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            m_ConnectionPoint.Unadvise(srchelper.m_dwCookie);
+                            _DcyroRexEvents_SinkHelper sinkHelper = (_DcyroRexEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         }
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     }

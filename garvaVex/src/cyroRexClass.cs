@@ -96,7 +96,7 @@ namespace garvaVex
 
 		[DispId(8900107)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		public virtual extern int Ingenico_ENABLEAD([MarshalAs(UnmanagedType.BStr)] [In] string EN);
+		public virtual extern int Ingenico_ENABLEAD([MarshalAs(UnmanagedType.BStr)] [In] string enable);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(8900108)]
@@ -141,22 +141,22 @@ namespace garvaVex
 		[DispId(8910000)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string Ingenico_ProcessOnDemandOCX([MarshalAs(UnmanagedType.BStr)] [In] string PARAS);
+		public virtual extern string Ingenico_ProcessOnDemandOCX([MarshalAs(UnmanagedType.BStr)] [In] string paras);
 
 		[DispId(8910001)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string Ingenico_ProcessCardReadOCX([MarshalAs(UnmanagedType.BStr)] [In] string PARAS);
+		public virtual extern string Ingenico_ProcessCardReadOCX([MarshalAs(UnmanagedType.BStr)] [In] string paras);
 
 		[DispId(8910002)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string Ingenico_ProcessPinEntryOCX([MarshalAs(UnmanagedType.BStr)] [In] string PARAS);
+		public virtual extern string Ingenico_ProcessPinEntryOCX([MarshalAs(UnmanagedType.BStr)] [In] string paras);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(8910003)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string Ingenico_ProcessPwCustomOCX([MarshalAs(UnmanagedType.BStr)] [In] string PARAS);
+		public virtual extern string Ingenico_ProcessPwCustomOCX([MarshalAs(UnmanagedType.BStr)] [In] string paras);
 
 		/// <summary>
 		/// The VcCom_Server pair sits in its own 8920000 range, apart from the terminal commands.
@@ -168,7 +168,7 @@ namespace garvaVex
 		[DispId(8920001)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string VcCom_Server_Process([MarshalAs(UnmanagedType.BStr)] [In] string PARAS);
+		public virtual extern string VcCom_Server_Process([MarshalAs(UnmanagedType.BStr)] [In] string paras);
 
 		/// <summary>
 		/// Reads the indexed property Ingenico_Property by msg_id; the DispId is the one on _DcyroRex.
