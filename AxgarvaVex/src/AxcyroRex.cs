@@ -61,32 +61,28 @@ namespace AxgarvaVex
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_Initialize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_Initialize(mode, para);
-            return returnValue;
+            return this.ocx.Ingenico_Initialize(mode, para);
         }
         
         public virtual int Ingenico_CONNECT(int timeOut, string connectTo) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_CONNECT", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_CONNECT(timeOut, connectTo);
-            return returnValue;
+            return this.ocx.Ingenico_CONNECT(timeOut, connectTo);
         }
         
         public virtual int Ingenico_ONLINE() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_ONLINE", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_ONLINE();
-            return returnValue;
+            return this.ocx.Ingenico_ONLINE();
         }
         
         public virtual int Ingenico_OFFLINE() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_OFFLINE", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_OFFLINE();
-            return returnValue;
+            return this.ocx.Ingenico_OFFLINE();
         }
         
         /// <summary>
@@ -96,8 +92,7 @@ namespace AxgarvaVex
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_SETAMOUNT", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_SETAMOUNT(totalAmt);
-            return returnValue;
+            return this.ocx.Ingenico_SETAMOUNT(totalAmt);
         }
         
         /// <summary>
@@ -114,56 +109,49 @@ namespace AxgarvaVex
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_CARDREAD", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_CARDREAD(prompt);
-            return returnValue;
+            return this.ocx.Ingenico_CARDREAD(prompt);
         }
         
         public virtual int Ingenico_NEWTRANSACTION() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_NEWTRANSACTION", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_NEWTRANSACTION();
-            return returnValue;
+            return this.ocx.Ingenico_NEWTRANSACTION();
         }
         
         public virtual int Ingenico_SETRESPONSE(string responseCode, string approvalCode, string prompt) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_SETRESPONSE", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_SETRESPONSE(responseCode, approvalCode, prompt);
-            return returnValue;
+            return this.ocx.Ingenico_SETRESPONSE(responseCode, approvalCode, prompt);
         }
         
         public virtual int Ingenico_DISCONNECT() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_DISCONNECT", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_DISCONNECT();
-            return returnValue;
+            return this.ocx.Ingenico_DISCONNECT();
         }
         
         public virtual int Ingenico_PINENTRY(string promptNumber, string accountNumber) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_PINENTRY", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_PINENTRY(promptNumber, accountNumber);
-            return returnValue;
+            return this.ocx.Ingenico_PINENTRY(promptNumber, accountNumber);
         }
         
         public virtual int Ingenico_SETEMVPARAM() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_SETEMVPARAM", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_SETEMVPARAM();
-            return returnValue;
+            return this.ocx.Ingenico_SETEMVPARAM();
         }
         
         public virtual int Ingenico_SETTRANSTYPE(string transType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_SETTRANSTYPE", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_SETTRANSTYPE(transType);
-            return returnValue;
+            return this.ocx.Ingenico_SETTRANSTYPE(transType);
         }
         
         /// <summary>
@@ -174,32 +162,28 @@ namespace AxgarvaVex
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_SETPAYMENTTYPE", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_SETPAYMENTTYPE(forceType, paymentType, amount);
-            return returnValue;
+            return this.ocx.Ingenico_SETPAYMENTTYPE(forceType, paymentType, amount);
         }
         
         public virtual int Ingenico_SHOWAD() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_SHOWAD", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_SHOWAD();
-            return returnValue;
+            return this.ocx.Ingenico_SHOWAD();
         }
         
         public virtual int Ingenico_ENABLEAD(string enable) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_ENABLEAD", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_ENABLEAD(enable);
-            return returnValue;
+            return this.ocx.Ingenico_ENABLEAD(enable);
         }
         
         public virtual int Ingenico_GETUNITDATA() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_GETUNITDATA", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_GETUNITDATA();
-            return returnValue;
+            return this.ocx.Ingenico_GETUNITDATA();
         }
         
         /// <summary>
@@ -209,56 +193,49 @@ namespace AxgarvaVex
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_KEYINPUT", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_KEYINPUT(promptNum, formatNum, displayChar, minLength, maxLength);
-            return returnValue;
+            return this.ocx.Ingenico_KEYINPUT(promptNum, formatNum, displayChar, minLength, maxLength);
         }
         
         public virtual int Ingenico_DISPMSG(string prompt) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_DISPMSG", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_DISPMSG(prompt);
-            return returnValue;
+            return this.ocx.Ingenico_DISPMSG(prompt);
         }
         
         public virtual int Ingenico_CONFIGURATION(string para1, string para2, string value) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_CONFIGURATION", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_CONFIGURATION(para1, para2, value);
-            return returnValue;
+            return this.ocx.Ingenico_CONFIGURATION(para1, para2, value);
         }
         
         public virtual int Ingenico_GETVARIABLE(string varID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_GETVARIABLE", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_GETVARIABLE(varID);
-            return returnValue;
+            return this.ocx.Ingenico_GETVARIABLE(varID);
         }
         
         public virtual int Ingenico_GETP2PETRACK() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_GETP2PETRACK", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_GETP2PETRACK();
-            return returnValue;
+            return this.ocx.Ingenico_GETP2PETRACK();
         }
         
         public virtual int Ingenico_SETEMV3300(string updateSteps, string suspendSteps) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_SETEMV3300", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_SETEMV3300(updateSteps, suspendSteps);
-            return returnValue;
+            return this.ocx.Ingenico_SETEMV3300(updateSteps, suspendSteps);
         }
         
         public virtual int Ingenico_SETEMV3304(string responseCode, string hostCode, string issuerAuthData, string issuerScript1, string issuerScript2) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_SETEMV3304", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Ingenico_SETEMV3304(responseCode, hostCode, issuerAuthData, issuerScript1, issuerScript2);
-            return returnValue;
+            return this.ocx.Ingenico_SETEMV3304(responseCode, hostCode, issuerAuthData, issuerScript1, issuerScript2);
         }
         
         /// <summary>
@@ -268,48 +245,42 @@ namespace AxgarvaVex
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_ProcessOnDemandOCX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Ingenico_ProcessOnDemandOCX(paras);
-            return returnValue;
+            return this.ocx.Ingenico_ProcessOnDemandOCX(paras);
         }
         
         public virtual string Ingenico_ProcessCardReadOCX(string paras) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_ProcessCardReadOCX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Ingenico_ProcessCardReadOCX(paras);
-            return returnValue;
+            return this.ocx.Ingenico_ProcessCardReadOCX(paras);
         }
         
         public virtual string Ingenico_ProcessPinEntryOCX(string paras) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_ProcessPinEntryOCX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Ingenico_ProcessPinEntryOCX(paras);
-            return returnValue;
+            return this.ocx.Ingenico_ProcessPinEntryOCX(paras);
         }
         
         public virtual string Ingenico_ProcessPwCustomOCX(string paras) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Ingenico_ProcessPwCustomOCX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Ingenico_ProcessPwCustomOCX(paras);
-            return returnValue;
+            return this.ocx.Ingenico_ProcessPwCustomOCX(paras);
         }
         
         public virtual int VcCom_Server_Initial() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("VcCom_Server_Initial", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.VcCom_Server_Initial();
-            return returnValue;
+            return this.ocx.VcCom_Server_Initial();
         }
         
         public virtual string VcCom_Server_Process(string paras) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("VcCom_Server_Process", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VcCom_Server_Process(paras);
-            return returnValue;
+            return this.ocx.VcCom_Server_Process(paras);
         }
         
         /// <summary>
@@ -319,8 +290,7 @@ namespace AxgarvaVex
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_Ingenico_Property", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.get_Ingenico_Property(msg_id);
-            return returnValue;
+            return this.ocx.get_Ingenico_Property(msg_id);
         }
         
         protected override void CreateSink() {

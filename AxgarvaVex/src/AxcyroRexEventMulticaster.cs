@@ -18,9 +18,8 @@ namespace AxgarvaVex
         
         public virtual void RBA_CallbackEvent(string callBackData)
         {
-            _DcyroRexEvents_RBA_CallbackEventEvent e = new _DcyroRexEvents_RBA_CallbackEventEvent(callBackData);
             // The sender is the hosting control, not this sink object.
-            parent.RaiseOnRBA_CallbackEvent(parent, e);
+            parent.RaiseOnRBA_CallbackEvent(parent, new _DcyroRexEvents_RBA_CallbackEventEvent(callBackData));
         }
     }
 }

@@ -7,7 +7,7 @@ namespace garvaVex {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             System.Guid CLSID_EventSource = new System.Guid(new byte[] { 184, 136, 209, 95, 194, 216, 154, 72, 166, 240, 99, 255, 231, 193, 19, 150 });
             m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_EventSource, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event _DcyroRexEvents_RBA_CallbackEventEventHandler RBA_CallbackEvent {
