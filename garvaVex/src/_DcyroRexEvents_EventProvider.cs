@@ -5,8 +5,8 @@ namespace garvaVex {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid CLSID_EventSource = new System.Guid(new byte[] { 184, 136, 209, 95, 194, 216, 154, 72, 166, 240, 99, 255, 231, 193, 19, 150 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_EventSource, out tempConnectionPoint);
+            System.Guid eventsInterfaceId = typeof(_DcyroRexEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out tempConnectionPoint);
             m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
