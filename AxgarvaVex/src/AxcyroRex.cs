@@ -303,7 +303,7 @@ namespace AxgarvaVex
                 // Get a ConnectionPoint reference for the current control so that we can link the Control Event handlers.
                 this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(garvaVex._DcyroRexEvents));
             }
-            catch (System.Exception exception) {
+            catch (System.Exception) {
             }
         }
         
@@ -313,7 +313,7 @@ namespace AxgarvaVex
             try {
                 this.cookie.Disconnect();
             }
-            catch (System.Exception exception) {
+            catch (System.Exception) {
             }
         }
         
@@ -323,7 +323,7 @@ namespace AxgarvaVex
             try {
                 this.ocx = ((garvaVex._DcyroRex)(this.GetOcx()));
             }
-            catch (System.Exception exception) {
+            catch (System.Exception) {
             }
         }
         
