@@ -4,10 +4,8 @@ namespace garvaVex {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             System.Guid eventsInterfaceId = typeof(_DcyroRexEvents).GUID;
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event _DcyroRexEvents_RBA_CallbackEventEventHandler RBA_CallbackEvent {
